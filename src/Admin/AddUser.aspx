@@ -1,5 +1,5 @@
 <%@ Page Title="" Language="C#" MasterPageFile="~/Admin/InnerAdminMaster.master" AutoEventWireup="true"
-    CodeFile="AddUser.aspx.cs" Inherits="Admin_AddUser" %>
+    CodeBehind="AddUser.aspx.cs" Inherits="Admin_AddUser" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="head" runat="Server">
     <style type="text/css">
@@ -12,6 +12,9 @@
           </style>
 </asp:Content>
 <asp:Content ID="Content2" ContentPlaceHolderID="ContentPlaceHolder1" runat="Server">
+    <table>
+        <tr align="left">
+            <td class="style2">
         <asp:Label ID="lbltitle" runat="server" 
             Text="User Name :"></asp:Label>
             </td>
@@ -68,6 +71,14 @@
             <td>
                 &nbsp;<asp:CheckBox ID="ckact" runat="server" />
                 &nbsp;
+            </td>
+        </tr>
+        <tr align="left">
+            <td class="style2">
+            </td>
+            <td>
+                <asp:Button ID="btnsave" runat="server" Text="Save" OnClick="btnsave_Click" />
+                <asp:Button ID="btncancel" runat="server" Text="Cancel" OnClick="btncancel_Click" />
             </td>
         </tr>
         </table>

@@ -1,0 +1,12 @@
+namespace AlravanMVP.General
+{
+    public class AdminCommonFunctions
+    {
+        private DataAccess dataAccess;
+
+        public AdminCommonFunctions(DataAccess dataAccess)
+        {
+            this.dataAccess = dataAccess;
+        }
+    }
+}
