@@ -1,0 +1,5 @@
+#!/bin/bash
+# Builds and starts the site on http://127.0.0.1:8080; Ctrl-C stops all it started.
+. "$(dirname "$0")/host/up.sh"
+echo "Serving http://127.0.0.1:8080/Admin/AddUser.aspx?UID=0"
+wait
