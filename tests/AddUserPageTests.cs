@@ -30,7 +30,7 @@ public class AddUserPageTests
     // The stored rows whose user name or last name is name, one "username password firstname lastname active id" line each.
     static List<string> Rows(string name)
     {
-        using var connection = new MySqlConnection("Server=127.0.0.1;Port=3317;Database=alravan;Uid=alravan;Pwd=alravan");
+        using var connection = new MySqlConnection("Server=127.0.0.1;Port=3317;Database=admin;Uid=admin;Pwd=admin");
         connection.Open();
         var command = new MySqlCommand("SELECT username, password, firstname, lastname, active, id FROM users WHERE username = @name OR lastname = @name", connection);
         command.Parameters.AddWithValue("@name", name);
