@@ -48,16 +48,12 @@ public partial class Admin_AddUser : System.Web.UI.Page, IAddUserView, MVPClassL
 
     public bool AddButtonClicked()
     {
-        bool retValue = false;
-        retValue = true;
-        return retValue;
+        return true;
     }
 
     public bool EditButtonClicked()
     {
-        bool retValue = false;
-        retValue = true;
-        return retValue;
+        return true;
     }
 
     public bool DeleteButtonClicked()
@@ -71,11 +67,8 @@ public partial class Admin_AddUser : System.Web.UI.Page, IAddUserView, MVPClassL
     /// </summary>
     public bool SaveButtonClicked()
     {
-        bool retValue = false;
-
         ADDP.Save();
-        retValue = true;
-        return retValue;
+        return true;
     }
 
     public bool CancelButtonClicked()
